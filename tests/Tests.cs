@@ -10,7 +10,7 @@ public class DrawCallTests
     class Counter : UIBaseDrawCall
     {
         public int calls;
-        public override void SetRenderQueue() { if (calls++ == 0 && _UIBaseDrawCallList.Count == 1) _UIBaseDrawCallList.Add(new Counter()); }
+        public override void SetRenderQueue() { calls++; if (_UIBaseDrawCallList.Count == 1) _UIBaseDrawCallList.Add(new Counter()); }
     }
 
     [Fact]
